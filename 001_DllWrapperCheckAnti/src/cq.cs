@@ -1,0 +1,9 @@
+namespace DllWrapper.CheckAnti
+{
+	public class cq
+	{
+		protected void Finalize()
+		{
+		}
+	}
+}
