@@ -13,10 +13,9 @@ namespace DllWrapper.CheckAnti
 
 		private unsafe void ReleaseAntiCrack()
 		{
-			IAntiCrack* antiCrack = this.m_antiCrack;
-			if (antiCrack != null)
+			if (this.m_antiCrack != null)
 			{
-				Module1.FreeAntiCrackObj(antiCrack);
+				Module1.FreeAntiCrackObj(this.m_antiCrack);
 				// Clearing the pointer makes later releases no-ops, so the native checker is freed
 				// only once.
 				this.m_antiCrack = null;
